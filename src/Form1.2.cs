@@ -18,6 +18,12 @@ namespace IMix_Monitor
         private Debug_Data_Statistics_Object Debug_Statistics;
 
         private bool Is_Communication_Active = false;
+        private string SaveFileName; // The last debug data file name that was saved
+
+        // Direction Analysis Of Each Axle
+        private Axle_Data_Object X_Axle_Data;
+        private Axle_Data_Object Y_Axle_Data;
+        private Axle_Data_Object Z_Axle_Data;
 
         private int Send_Command_Timeout_Timer = 0; // Timeout counter while waiting for response. 0 = default.
         private int Send_Command_Total_Retries = 0; // Hold the total send command rerty number that was executed so far. 0 = default.

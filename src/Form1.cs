@@ -167,6 +167,83 @@ namespace IMix_Monitor
             }
         }
 
+        private void Process_Axle_New_Value(ref Axle_Data_Object Axle, Int16 Value)
+        {
+            Axle_Data_Direction_Enum Last_Direction = Axle.Axle_Direction;
+
+            if (Axle.Axle_Direction == Axle_Data_Direction_Enum.No_Change_In_Data_Direction)
+            {
+                // First Change From The Last Value Starts A Direction
+                if (Value != Axle.Axle_Last_Value)
+                {
+                    Init_Axle_New_Direction(ref Axle, Value, (Value > Axle.Axle_Last_Value) ? Axle_Data_Direction_Enum.Data_Go_UP : Axle_Data_Direction_Enum.Data_Go_DOWN);
+                }
+            }
+            else if (((Axle.Axle_Direction == Axle_Data_Direction_Enum.Data_Go_UP) && (Value > Axle.Direction_Higest_Value)) ||
+                     ((Axle.Axle_Direction == Axle_Data_Direction_Enum.Data_Go_DOWN) && (Value < Axle.Direction_Lowest_Value)))
+            {
+                // Value Past The Direction Extreme Extends It And Drops A Begun Opposite Move
+                Try_To_Update_Direction_Highest_Or_Lowest_Values(ref Axle, Value);
+                Axle.Direction_Total_Samples += 1;
+                Init_Axle_Opposite_Direction_Data(ref Axle);
+            }
+            else
+            {
+                Process_Axle_Opposite_Direction_Data(ref Axle, Value);
+            }
+
+            if (Axle.Axle_Direction != Last_Direction)
+            {
+                // A New Direction Peaks At This Sample Until It Goes Further
+                Axle.Direction_Peak_Position = Axle.Data_Current_Position;
+            }
+
+            Axle.Axle_Last_Value = Value;
+            Axle.Data_Current_Position += 1;
+        }
+
+        private void Debug_Data_Analayzer_PowerUp_Init()
+        {
+            X_Axle_Data = new Axle_Data_Object(Axle_Type_Enum.Axle_X);
+            Y_Axle_Data = new Axle_Data_Object(Axle_Type_Enum.Axle_Y);
+            Z_Axle_Data = new Axle_Data_Object(Axle_Type_Enum.Axle_Z);
+        }
+
+        private void Debug_Data_Analayzer_Reset()
+        {
+            X_Axle_Data.Reset();
+            Y_Axle_Data.Reset();
+            Z_Axle_Data.Reset();
+        }
+
+        private void Add_Accelerometer_Data_To_GUI(Accelerometer_Debug_Object Data, bool Is_Loading_File)
+        {
+            Accelerometer_X.AddValue(Data.XVal);
+            Accelerometer_Y.AddValue(Data.YVal);
+            Accelerometer_Z.AddValue(Data.ZVal);
+
+            Process_Axle_New_Value(ref X_Axle_Data, Data.XVal);
+            Process_Axle_New_Value(ref Y_Axle_Data, Data.YVal);
+            Process_Axle_New_Value(ref Z_Axle_Data, Data.ZVal);
+
+            Debug_Statistics.Update_New_Debug_Data(Data.Debug_Message_Refernce_Number, Data.Device_TimeStamp);
+
+            ACC_Last_X_Val_Result.Text = Data.XVal.ToString();
+            ACC_Last_Y_Val_Result.Text = Data.YVal.ToString();
+            ACC_Last_Z_Val_Result.Text = Data.ZVal.ToString();
+            Debug_Message_Ref_Num_Result.Text = Data.Debug_Message_Refernce_Number.ToString();
+            Last_Device_TimeStamp_Result.Text = Debug_Statistics.Get_Device_TimeStamp_As_String();
+            Total_Communication_Errors_Counter_Result.Text = Debug_Statistics.Total_Errors_Counter.ToString();
+
+            if (!Is_Loading_File)
+            {
+                // While A File Loads The Charts Are Refreshed Once At Its End
+                Accelerometer_X.Invalidate();
+                Accelerometer_Y.Invalidate();
+                Accelerometer_Z.Invalidate();
+            }
+        }
+
         public Form1()
         {
             InitializeComponent();
@@ -219,6 +296,56 @@ namespace IMix_Monitor
         private void On_Tab_Changed(System.Object sender, System.EventArgs e)
         {
             On_Resize(null, null);
+        }
+
+        private void On_Resize(object sender, System.EventArgs e)
+        {
+            // Lay The Three Charts One Under The Other Beside The Accelerometer Data Panel
+            int Chart_Left = Accelerometer_Data_Panel.Right + 3;
+            int Chart_Width = Math.Max(1, Accelerometer_Tab.ClientSize.Width - Chart_Left - 3);
+            int Chart_Height = Math.Max(1, (Accelerometer_Tab.ClientSize.Height - 12) / 3);
+
+            Accelerometer_X.SetBounds(Chart_Left, 3, Chart_Width, Chart_Height);
+            Accelerometer_Y.SetBounds(Chart_Left, Accelerometer_X.Bottom + 3, Chart_Width, Chart_Height);
+            Accelerometer_Z.SetBounds(Chart_Left, Accelerometer_Y.Bottom + 3, Chart_Width, Chart_Height);
+        }
+
+        private void Create_Events_Callbacks()
+        {
+            this.Resize += new System.EventHandler(On_Resize);
+        }
+
+        private void Start_Stop_Play_Debug_Data_Button_Click(object sender, System.EventArgs e)
+        {
+            if (!Is_Play_Data)
+            {
+                // Replay The Debug Data From Its Start
+                Reset_Accident_From_GUI();
+                Init_Debug_Data();
+                Init_Interupt_Values();
+                Play_Data_Pos = 0;
+                Is_Play_Data = true;
+                Start_Stop_Play_Debug_Data_Button.Text = "Stop Play";
+                Play_Debug_Data_Timer.Start();
+            }
+            else
+            {
+                Enable_Disable_Accelerometer_GUI(true);
+            }
+        }
+
+        private void Play_Debug_Data_Timer_Tick(object sender, System.EventArgs e)
+        {
+            if (Play_Data_Pos < Debug_Messages_List.Count)
+            {
+                Add_Accelerometer_Data_To_GUI(Debug_Messages_List[Play_Data_Pos], false);
+                Play_Data_Pos += 1;
+            }
+            else
+            {
+                // All The Data Was Played
+                Enable_Disable_Accelerometer_GUI(true);
+            }
         }
 
         private void BlackBox_Player_Speed_Numeric_ValueChanged(System.Object sender, System.EventArgs e)
