@@ -338,10 +338,13 @@ namespace IMix_Monitor
             // 
             // Dark_Grid_Cell_Style
             // 
+            Dark_Grid_Cell_Style.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             Dark_Grid_Cell_Style.BackColor = System.Drawing.Color.Black;
             Dark_Grid_Cell_Style.ForeColor = System.Drawing.Color.White;
             Dark_Grid_Cell_Style.SelectionBackColor = System.Drawing.Color.DimGray;
+            Dark_Grid_Cell_Style.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             Dark_Grid_Cell_Style.SelectionForeColor = System.Drawing.Color.White;
+            Dark_Grid_Cell_Style.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
             // 
             // Refresh_Data_Timer
             // 

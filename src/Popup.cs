@@ -16,6 +16,9 @@ namespace IMix_Monitor
         private int ParentWidth, ParentHeight, PopUpWidth, PopHeight, PopUpMaxWidth, PopMaxHeight;
         private Point ParentLocation, PopUpLocation;
         private bool Is_Going_Up;
+        // Under Mono a form only a few pixels high gets a wrapped-around height, so the notice starts
+        // and ends at this height
+        private const int PopMinHeight = 10;
 
         /// <summary>
         /// Constructor to initialize
@@ -45,7 +48,7 @@ namespace IMix_Monitor
             }
             else
             {
-                if (Height > 2)
+                if (Height > PopMinHeight)
                 {
                     Height -= 1;
                 }
@@ -84,7 +87,7 @@ namespace IMix_Monitor
 
             //Start Positon
             PopUpWidth = PopUpMaxWidth;
-            PopHeight = 0;
+            PopHeight = PopMinHeight;
             Width = PopUpWidth;
             Height = PopHeight;
 
