@@ -593,6 +593,10 @@ namespace IMix_Monitor
                             Set_Global_Settings_On_GUI(New_Settings);
                             break;
                         }
+                        else
+                        {
+                            Error_Count += 1;
+                        }
                     }
                     catch
                     {
