@@ -5,7 +5,8 @@ not part of the monitor. It opens a pseudo-terminal, links it under a port name 
 SerialPort.GetPortNames lists (/dev/ttyUSB90 unless --link names another), and speaks the hub's
 framed protocol on both links (Zaltazo and IMix) as the monitor's Enet3_Manager and
 Commands_Builder imply it. It answers read version, keeps the settings it is given, gives them back,
-returns to its defaults, answers debug mode and ignores reset (after which its sensor reconnects).
+returns to its defaults and answers debug mode; reset gets no reply (the hub restarts: debug mode
+ends and its sensor links again).
 Once a monitor has read its version it sends events by itself from a simulated mixer that turns
 left, stops, turns right and stops again, and, in debug mode, accelerometer samples (option 0) or
 mixer debug reports (option 1) computed from that mixer's turning.
