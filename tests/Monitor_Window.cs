@@ -83,9 +83,9 @@ namespace IMix_Monitor_Tests
             Click(Name);
         }
 
-        public void Invoke(string Method_Name, params object[] Arguments)
+        public object Invoke(string Method_Name, params object[] Arguments)
         {
-            typeof(Form1).GetMethod(Method_Name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, Arguments);
+            return typeof(Form1).GetMethod(Method_Name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, Arguments);
         }
 
         public List<string> Notices()

@@ -164,7 +164,7 @@ namespace IMix_Monitor_Tests
 
         private static string Settings_On_Screen(Monitor_Window Monitor)
         {
-            return typeof(IMix_Monitor.Form1).GetMethod("Get_Global_Settings_From_GUI", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Monitor.Form, null).ToString();
+            return Monitor.Invoke("Get_Global_Settings_From_GUI").ToString();
         }
     }
 }
