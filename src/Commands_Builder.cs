@@ -148,7 +148,8 @@ namespace IMix_Monitor
                 Res = Device_ID.ToString() + ",";
                 Res = Res + ((byte)5).ToString() + ",";
                 Res = Res + Total_Seconds_To_Activate_Debug_Mode.ToString() + ",";
-                Res += Debug_Mode_Option.ToString();
+                Res += Debug_Mode_Option.ToString() + ",";
+                Res += Convert.ToByte(Is_Need_To_Send_Fixed_Acc_Data).ToString();
             }
             catch
             { return null; }

@@ -147,10 +147,12 @@ namespace IMix_Monitor_Tests
             using (Monitor_Window Monitor = new Monitor_Window())
             {
                 Assert.True(Monitor.Connect_And_Wait(Hub, 1));
+                Monitor.Get<CheckBox>("Send_Fixed_ACC_Data_CheckBox").Checked = true;
                 Monitor.Click("Activate_Debug_Mode_Button");
                 Assert.True(Monitor.Wait_For_Notice("Succsessfully Activate Debug Mode In Sensor"));
                 Assert.True(Monitor.Wait_Until(() => Event_Texts(Monitor).Contains("Succsessfully Start Debug Mode In Sensor")));
                 Assert.True(Monitor.Wait_Until(() => Monitor.Get<IList>("Debug_Messages_List").Count > 0));
+                Assert.Equal("1000", Monitor.Text_Of("ACC_Last_Z_Val_Result"));
 
                 Monitor.Click("Deactivate_Debug_Mode_Button");
                 Assert.True(Monitor.Wait_Until(() => Monitor.Text_Of("Server_Status_Label") == "Device Status: Device Is Connected"));

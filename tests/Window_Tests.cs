@@ -92,12 +92,14 @@ namespace IMix_Monitor_Tests
             {
                 Monitor.Get<NumericUpDown>("Hub_Device_ID_Numeric").Value = 7;
                 Monitor.Get<ComboBox>("StarLink_Type_ComboBox").SelectedIndex = Link_Type_Index;
+                Monitor.Get<CheckBox>("Send_Fixed_ACC_Data_CheckBox").Checked = true;
                 Monitor.Click_With_File("Create_Server_Commands_Button", File_Name);
 
                 Assert.True(Monitor.Wait_For_Notice("Successfuly Finish To Create Commands File."));
                 string[] Lines = File.ReadAllLines(File_Name);
                 Assert.Equal(Read_Version_Line, Lines[2]);
-                Assert.Contains(Read_Version_Line.Replace("7,1", "7,5,60,0"), Lines);
+                Assert.Contains(Read_Version_Line.Replace("7,1", "7,5,60,0,1"), Lines);
+                Assert.Contains(Read_Version_Line.Replace("7,1", "7,5,0,0,0"), Lines);
                 Assert.Contains(Read_Version_Line.Replace("7,1", "7,6"), Lines);
             }
         }

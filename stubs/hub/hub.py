@@ -9,7 +9,8 @@ returns to its defaults and answers debug mode; reset gets no reply (the hub res
 ends and its sensor links again).
 Once a monitor has read its version it sends events by itself from a simulated mixer that turns
 left, stops, turns right and stops again, and, in debug mode, accelerometer samples (option 0) or
-mixer debug reports (option 1) computed from that mixer's turning.
+mixer debug reports (option 1) computed from that mixer's turning. Asked for fixed accelerometer
+data, it sends a fixed sample, the sensor lying still, in place of the computed ones.
 
 Usage: python3 stubs/hub/hub.py [--link /dev/ttyUSB90] [--no-sensor] [--battery MV]
 Mono opens the port only with pty_modem_lines.so preloaded (see that file).
@@ -38,6 +39,7 @@ MONITOR_ACK_SECONDS = 2.0  # a monitor that acknowledges no frame for this long 
 MIXER_RPM = 30
 ACCELEROMETER_SAMPLE_SECONDS = 0.04
 GRAVITY_MG = 1000
+FIXED_ACCELEROMETER_SAMPLE = (0, 0, GRAVITY_MG)
 
 
 def default_settings():
@@ -105,6 +107,7 @@ class Hub:
         self.unacknowledged_since = None
         self.debug_until = 0.0
         self.debug_option = 0
+        self.fixed_data = False
         self.reference_number = 0
         self.sensor_reconnect_at = None
         # The simulated mixer
@@ -175,6 +178,7 @@ class Hub:
             self.send("12,1")
             self.debug_until = now + int(values[0])
             self.debug_option = int(values[1])
+            self.fixed_data = len(values) > 2 and values[2] == "1"
             self.next_sample = now
             if int(values[0]) > 0:
                 self.send_mixer_event(32)
@@ -243,8 +247,11 @@ class Hub:
             direction = -1 if self.mixer_state() == 2 else 1
             x = round(GRAVITY_MG * math.cos(self.angle))
             y = round(direction * GRAVITY_MG * math.sin(self.angle))
+            z = GRAVITY_MG // 4
+            if self.fixed_data:
+                x, y, z = FIXED_ACCELEROMETER_SAMPLE
             self.reference_number += 1
-            self.send_mixer_event(33, self.reference_number, self.device_ms(now), x, y, GRAVITY_MG // 4)
+            self.send_mixer_event(33, self.reference_number, self.device_ms(now), x, y, z)
 
     def half_turn(self, now, state):
         self.half_turns += 1
