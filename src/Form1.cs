@@ -470,16 +470,18 @@ namespace IMix_Monitor
 
                     if (Server_Commands_List != null && Server_Commands_List.Count > 0)
                     {
-                        System.IO.StreamWriter F = new System.IO.StreamWriter(SaveFileDlg.FileName);
-                        F.AutoFlush = true;
-                        F.BaseStream.Position = 0;
-
-                        for (int i = 0; i < Server_Commands_List.Count; i++)
+                        using (System.IO.StreamWriter F = new System.IO.StreamWriter(SaveFileDlg.FileName))
                         {
-                            F.WriteLine(Server_Commands_List[i]);
-                        }
+                            F.AutoFlush = true;
+                            F.BaseStream.Position = 0;
 
-                        F.Close();
+                            for (int i = 0; i < Server_Commands_List.Count; i++)
+                            {
+                                F.WriteLine(Server_Commands_List[i]);
+                            }
+
+                            F.Close();
+                        }
 
                         Show_Tool_Tip_Message("Successfuly Finish To Create Commands File.", false);
                     }
@@ -510,23 +512,36 @@ namespace IMix_Monitor
 
                     try
                     {
-                        System.IO.StreamWriter F = new System.IO.StreamWriter(SaveFileName);
-                        F.AutoFlush = true; F.BaseStream.Position = 0;
-                        F.WriteLine(string.Format("{0},{1},{2},{3},{4}", "X", "Y", "Z", "Refernce Number", "TimeStamp"));
+                        int Error_Count = 0;
 
-                        for (int i = 0; i < Debug_Messages_List.Count; i++)
+                        using (System.IO.StreamWriter F = new System.IO.StreamWriter(SaveFileName))
                         {
-                            try
-                            {
-                                F.WriteLine(Debug_Messages_List[i].ToString());
-                            }
-                            catch
-                            { }
-                        }
-                        F.Close();
+                            F.AutoFlush = true; F.BaseStream.Position = 0;
+                            F.WriteLine(string.Format("{0},{1},{2},{3},{4}", "X", "Y", "Z", "Refernce Number", "TimeStamp"));
 
-                        Debug_Messages_List.Clear();
-                        Show_Tool_Tip_Message("Successfuly Finish To Save Log.", false);
+                            for (int i = 0; i < Debug_Messages_List.Count; i++)
+                            {
+                                try
+                                {
+                                    F.WriteLine(Debug_Messages_List[i].ToString());
+                                }
+                                catch
+                                {
+                                    Error_Count += 1;
+                                }
+                            }
+                            F.Close();
+                        }
+
+                        if (Error_Count > 0)
+                        {
+                            Show_Tool_Tip_Message(string.Format("Have {0} Errors ,While Try To Save Log", Error_Count), true);
+                        }
+                        else
+                        {
+                            Debug_Messages_List.Clear();
+                            Show_Tool_Tip_Message("Successfuly Finish To Save Log.", false);
+                        }
                     }
                     catch (Exception ex)
                     {
@@ -554,11 +569,13 @@ namespace IMix_Monitor
                     Global_Settings_Object Temp = Get_Global_Settings_From_GUI();
 
                     // The file of code settings
-                    System.IO.StreamWriter F = new System.IO.StreamWriter(SaveFileDlg.FileName);
-                    F.AutoFlush = true;
-                    F.BaseStream.Position = 0;
-                    F.WriteLine(Temp.ToString());
-                    F.Close();
+                    using (System.IO.StreamWriter F = new System.IO.StreamWriter(SaveFileDlg.FileName))
+                    {
+                        F.AutoFlush = true;
+                        F.BaseStream.Position = 0;
+                        F.WriteLine(Temp.ToString());
+                        F.Close();
+                    }
 
                     Show_Tool_Tip_Message("Successfuly Finish To Save Server Settings File.", false);
                 }
@@ -579,9 +596,19 @@ namespace IMix_Monitor
             if (OpenAFileDlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 int Error_Count = 0;
+                bool Is_Settings_Loaded = false;
                 Global_Settings_Object New_Settings = new Global_Settings_Object();
 
-                System.IO.StreamReader F = new System.IO.StreamReader(OpenAFileDlg.FileName);
+                System.IO.StreamReader F;
+                try
+                {
+                    F = new System.IO.StreamReader(OpenAFileDlg.FileName);
+                }
+                catch (Exception ex)
+                {
+                    Show_Tool_Tip_Message(string.Format("Have Error,While Try To Load Settings From File {0}", ex.Message), true);
+                    return;
+                }
                 F.BaseStream.Position = 0;
 
                 while (!F.EndOfStream)
@@ -591,6 +618,7 @@ namespace IMix_Monitor
                         if (New_Settings.Update_Values_From_String(F.ReadLine()))
                         {
                             Set_Global_Settings_On_GUI(New_Settings);
+                            Is_Settings_Loaded = true;
                             break;
                         }
                         else
@@ -608,6 +636,10 @@ namespace IMix_Monitor
                 if (Error_Count > 0)
                 {
                     Show_Tool_Tip_Message(string.Format("Have {0} Errors ,While Try To Load Settings From File", Error_Count), true);
+                }
+                else if (!Is_Settings_Loaded)
+                {
+                    Show_Tool_Tip_Message("Have No Settings To Load In File", true);
                 }
                 else
                 {

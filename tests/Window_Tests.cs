@@ -67,7 +67,7 @@ namespace IMix_Monitor_Tests
         }
 
         [Fact]
-        public void A_Settings_File_With_A_Bad_Line_Counts_It_And_Loads_The_Good_One()
+        public void A_Settings_File_With_A_Bad_Line_Counts_It_And_A_Locked_One_Is_Reported()
         {
             string File_Name = Path.Combine(Folder, "bad.SET");
             File.WriteAllLines(File_Name, new[] { "1000,1,56,1,00:00:00:00:00:00,1000,1,0,60", "2000,2,8,3,0A:0B:0C:0D:0E:0F,500,3,1,10,20,1,2" });
@@ -78,6 +78,13 @@ namespace IMix_Monitor_Tests
 
                 Assert.True(Monitor.Wait_For_Notice("Have 1 Errors ,While Try To Load Settings From File"));
                 Assert.Equal("2000,2,8,3,0A:0B:0C:0D:0E:0F,500,3,1,10,20,1,2", Settings_On_Screen(Monitor));
+
+                // Another program holds the file
+                using (new FileStream(File_Name, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                {
+                    Monitor.Click_With_File("Open_Parameters_Settings_From_File_Button", File_Name);
+                }
+                Assert.True(Monitor.Wait_Until(() => Monitor.Notices().Any(Notice => Notice.StartsWith("Have Error,While Try To Load Settings From File"))));
             }
         }
 
