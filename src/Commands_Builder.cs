@@ -26,7 +26,7 @@ namespace IMix_Monitor
             {
                 Res = "";
                 Res = Device_ID.ToString() + ",";
-                Res = Res + ((byte)1).ToString();
+                Res = Res + ((byte)Communication_Messages_Types_Enum.READ_DEVICE_VERSION_MESSAGE).ToString();
             }
             catch
             { return null; }
@@ -55,7 +55,7 @@ namespace IMix_Monitor
             {
                 Res = "";
                 Res += Device_ID + ",";
-                Res = Res + ((byte)2).ToString();
+                Res = Res + ((byte)Communication_Messages_Types_Enum.READ_DEVICE_SETTINGS_MESSAGE).ToString();
             }
             catch
             { return null; }
@@ -87,7 +87,7 @@ namespace IMix_Monitor
             {
                 Res = "";
                 Res = Device_ID.ToString() + ",";
-                Res = Res + ((byte)3).ToString() + ",";
+                Res = Res + ((byte)Communication_Messages_Types_Enum.SAVE_DEVICE_SETTINGS_MESSAGE).ToString() + ",";
                 Res += Value.ToString();
             }
             catch
@@ -117,7 +117,7 @@ namespace IMix_Monitor
             {
                 Res = "";
                 Res = Device_ID.ToString() + ",";
-                Res = Res + ((byte)4).ToString();
+                Res = Res + ((byte)Communication_Messages_Types_Enum.SET_SETTINGS_TO_DEFAULT_VALUES_MESSAGE).ToString();
             }
             catch
             { return null; }
@@ -146,7 +146,7 @@ namespace IMix_Monitor
             {
                 Res = "";
                 Res = Device_ID.ToString() + ",";
-                Res = Res + ((byte)5).ToString() + ",";
+                Res = Res + ((byte)Communication_Messages_Types_Enum.ACTIVATE_DEBUG_MODE_MESSAGE).ToString() + ",";
                 Res = Res + Total_Seconds_To_Activate_Debug_Mode.ToString() + ",";
                 Res += Debug_Mode_Option.ToString() + ",";
                 Res += Convert.ToByte(Is_Need_To_Send_Fixed_Acc_Data).ToString();
@@ -178,7 +178,7 @@ namespace IMix_Monitor
             {
                 Res = "";
                 Res = Device_ID.ToString() + ",";
-                Res = Res + ((byte)6).ToString();
+                Res = Res + ((byte)Communication_Messages_Types_Enum.PREFROM_RESET_TO_DEVICE_MESSAGE).ToString();
             }
             catch
             { return null; }

@@ -43,7 +43,7 @@ namespace IMix_Monitor
                 {
                     byte Controller_MSG_ID = Convert.ToByte(Messages_Array[0]);
 
-                    if (Controller_MSG_ID == 22)
+                    if (Controller_MSG_ID == (byte)Communication_Messages_Types_Enum.NEW_DATA_RECIEVED_FROM_SENSOR_EVENT_MESSAGE)
                     {
                         Sensor_Event_Message NewEvent = new Sensor_Event_Message(Communication_Messages_Types_Enum.INVALID_MESSAGE);
                         NewEvent.Event_Type = (Communication_Messages_Types_Enum)Convert.ToByte(Messages_Array[1]);

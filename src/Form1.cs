@@ -876,7 +876,7 @@ namespace IMix_Monitor
                 {
                     if (Temp_Values_List.Count >= 5)
                     {
-                        if (Convert.ToByte(Temp_Values_List[0]) == 10)
+                        if (Convert.ToByte(Temp_Values_List[0]) == (byte)Communication_Messages_Types_Enum.READ_DEVICE_VERSION_MESSAGE_RESPONSE)
                         {
                             string SW_Version = Temp_Values_List[1] + "." + Temp_Values_List[2];
                             string HW_Version = Temp_Values_List[3] + "." + Temp_Values_List[4];
@@ -903,7 +903,7 @@ namespace IMix_Monitor
                 {
                     if (Temp_Values_List.Count >= 13)
                     {
-                        if (Convert.ToByte(Temp_Values_List[0]) == 11)
+                        if (Convert.ToByte(Temp_Values_List[0]) == (byte)Communication_Messages_Types_Enum.READ_DEVICE_SETTINGS_MESSAGE_RESPONSE)
                         {
                             Global_Settings_Object Temp_Settings = new Global_Settings_Object();
                             Temp_Settings.Hub_Adv_Time_Interval = Convert.ToUInt16(Temp_Values_List[1]);
@@ -975,7 +975,7 @@ namespace IMix_Monitor
                 {
                     if (Temp_Values_List.Count >= 2)
                     {
-                        if (Convert.ToByte(Temp_Values_List[0]) == 12)
+                        if (Convert.ToByte(Temp_Values_List[0]) == (byte)Communication_Messages_Types_Enum.ACTIVATE_DEBUG_MODE_MESSAGE_RESPONSE)
                         {
                             if (Convert.ToByte(Temp_Values_List[1]) > 0)
                             {
@@ -1023,7 +1023,8 @@ namespace IMix_Monitor
                 {
                     if (Temp_Values_List.Count >= 2)
                     {
-                        if (Convert.ToByte(Temp_Values_List[0]) == 20 || Convert.ToByte(Temp_Values_List[0]) == 21)
+                        if (Convert.ToByte(Temp_Values_List[0]) == (byte)Communication_Messages_Types_Enum.SENSOR_CONNECTED_EVENT_MESSAGE ||
+                            Convert.ToByte(Temp_Values_List[0]) == (byte)Communication_Messages_Types_Enum.SENSOR_DISCONNECTED_EVENT_MESSAGE)
                         {
                             Sensor_Event_Message Temp_Motion_Message = new Sensor_Event_Message((Communication_Messages_Types_Enum)(Convert.ToByte(Temp_Values_List[0])));
                             Temp_Motion_Message.Device_MAC = Temp_Values_List[1];
