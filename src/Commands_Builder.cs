@@ -24,7 +24,6 @@ namespace IMix_Monitor
             string Res = "";
             try
             {
-                Res = "";
                 Res = Device_ID.ToString() + ",";
                 Res = Res + ((byte)Communication_Messages_Types_Enum.READ_DEVICE_VERSION_MESSAGE).ToString();
             }
@@ -53,7 +52,6 @@ namespace IMix_Monitor
             string Res = "";
             try
             {
-                Res = "";
                 Res += Device_ID + ",";
                 Res = Res + ((byte)Communication_Messages_Types_Enum.READ_DEVICE_SETTINGS_MESSAGE).ToString();
             }
@@ -85,7 +83,6 @@ namespace IMix_Monitor
             string Res = "";
             try
             {
-                Res = "";
                 Res = Device_ID.ToString() + ",";
                 Res = Res + ((byte)Communication_Messages_Types_Enum.SAVE_DEVICE_SETTINGS_MESSAGE).ToString() + ",";
                 Res += Value.ToString();
@@ -115,7 +112,6 @@ namespace IMix_Monitor
             string Res = "";
             try
             {
-                Res = "";
                 Res = Device_ID.ToString() + ",";
                 Res = Res + ((byte)Communication_Messages_Types_Enum.SET_SETTINGS_TO_DEFAULT_VALUES_MESSAGE).ToString();
             }
@@ -144,7 +140,6 @@ namespace IMix_Monitor
             string Res = "";
             try
             {
-                Res = "";
                 Res = Device_ID.ToString() + ",";
                 Res = Res + ((byte)Communication_Messages_Types_Enum.ACTIVATE_DEBUG_MODE_MESSAGE).ToString() + ",";
                 Res = Res + Total_Seconds_To_Activate_Debug_Mode.ToString() + ",";
@@ -176,7 +171,6 @@ namespace IMix_Monitor
             string Res = "";
             try
             {
-                Res = "";
                 Res = Device_ID.ToString() + ",";
                 Res = Res + ((byte)Communication_Messages_Types_Enum.PREFROM_RESET_TO_DEVICE_MESSAGE).ToString();
             }

@@ -112,14 +112,14 @@ namespace IMix_Monitor
             byte CheckSum = 0;
             Last_Data_Recieved_Str = Last_Data_Recieved_Str + RcvdByte.ToString("X2") + " ";
 
-            if (RcvdByte == ((byte)'<'))
+            if (RcvdByte == '<')
             {
                 Reset_Communication();
                 Is_Recieving_Data = true;
                 Last_Data_Recieved_Str = "3C ";
                 return false;
             }
-            else if ((Is_Recieving_Data == true) && (RcvdByte == ((byte)'>')))
+            else if ((Is_Recieving_Data == true) && (RcvdByte == '>'))
             {
                 if (Incoming_Data_Buffer.Count > 2)
                 {
@@ -236,13 +236,13 @@ namespace IMix_Monitor
                 {
                     //Add Header for Zaltazo Unit Commands
                     Insert_Byte_Into_Array(ref Data_List, ref CheckSum, (byte)',', true, true);
-                    Insert_Byte_Into_Array(ref Data_List, ref CheckSum, (byte)242, true, true);
+                    Insert_Byte_Into_Array(ref Data_List, ref CheckSum, 242, true, true);
                 }
                 else
                 {
                     //Add Header for IMix Commands
                     Insert_Byte_Into_Array(ref Data_List, ref CheckSum, (byte)'0', true, true);
-                    Insert_Byte_Into_Array(ref Data_List, ref CheckSum, (byte)3, true, true);
+                    Insert_Byte_Into_Array(ref Data_List, ref CheckSum, 3, true, true);
                 }
 
                 //Add separator
@@ -310,20 +310,20 @@ namespace IMix_Monitor
 
             if (Pad_If_Need_To == true)
             {
-                if (Data_Byte == ((byte)'<'))
+                if (Data_Byte == '<')
                 {
-                    Data_List.Add(((byte)16));
-                    Data_List.Add(((byte)1));
+                    Data_List.Add(16);
+                    Data_List.Add(1);
                 }
-                else if (Data_Byte == ((byte)'>'))
+                else if (Data_Byte == '>')
                 {
-                    Data_List.Add(((byte)16));
-                    Data_List.Add(((byte)2));
+                    Data_List.Add(16);
+                    Data_List.Add(2);
                 }
-                else if (Data_Byte == ((byte)16))
+                else if (Data_Byte == 16)
                 {
-                    Data_List.Add(((byte)16));
-                    Data_List.Add(((byte)16));
+                    Data_List.Add(16);
+                    Data_List.Add(16);
                 }
                 else
                 {
@@ -344,11 +344,11 @@ namespace IMix_Monitor
 
                 if (ACK == true)
                 {
-                    Data_To_Send = new byte[5] { ((byte)'<'), (byte)255, (byte)255, (byte)255, ((byte)'>') };
+                    Data_To_Send = new byte[5] { (byte)'<', 255, 255, 255, (byte)'>' };
                 }
                 else
                 {
-                    Data_To_Send = new byte[5] { ((byte)'<'), (byte)0, (byte)0, (byte)0, ((byte)'>') };
+                    Data_To_Send = new byte[5] { (byte)'<', 0, 0, 0, (byte)'>' };
                 }
 
                 //Update Last Message CRC Sent to module (If we get this message back- the module isnt working as expected)
@@ -419,7 +419,7 @@ namespace IMix_Monitor
             {
                 if (((Old_CRC ^ Value) & 1) > 0)
                 {
-                    Old_CRC = (UInt16)((Old_CRC >> 1) ^ (UInt16)4129);
+                    Old_CRC = (UInt16)((Old_CRC >> 1) ^ 4129);
                 }
                 else
                 {

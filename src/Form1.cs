@@ -76,7 +76,6 @@ namespace IMix_Monitor
             if (Direction_Delta >= 50 && Axle.Direction_Total_Samples > 1)
             {
                 string Direction_Text;
-                string Direction_Text_2;
 
                 if (Axle.Axle_Direction == Axle_Data_Direction_Enum.Data_Go_UP)
                 {
@@ -103,23 +102,23 @@ namespace IMix_Monitor
                 else
                 {
                     // Data Direction Go Down
-                    Direction_Text_2 = string.Format("DN: H:{0},L:{1},D:{2},P:{3}",
+                    Direction_Text = string.Format("DN: H:{0},L:{1},D:{2},P:{3}",
                                Axle.Direction_Higest_Value, Axle.Direction_Lowest_Value, Direction_Delta, Axle.Direction_Peak_Position);
 
                     if (Axle.Axle_Type == Axle_Type_Enum.Axle_X)
                     {
                         Value_To_Send_To_Server |= 0x01;
-                        Accelerometer_X.AddPeak(Axle.Direction_Peak_Position, Direction_Text_2, false);
+                        Accelerometer_X.AddPeak(Axle.Direction_Peak_Position, Direction_Text, false);
                     }
                     else if (Axle.Axle_Type == Axle_Type_Enum.Axle_Y)
                     {
                         Value_To_Send_To_Server |= 0x04;
-                        Accelerometer_Y.AddPeak(Axle.Direction_Peak_Position, Direction_Text_2, false);
+                        Accelerometer_Y.AddPeak(Axle.Direction_Peak_Position, Direction_Text, false);
                     }
                     else
                     {
                         Value_To_Send_To_Server |= 0x10;
-                        Accelerometer_Z.AddPeak(Axle.Direction_Peak_Position, Direction_Text_2, false);
+                        Accelerometer_Z.AddPeak(Axle.Direction_Peak_Position, Direction_Text, false);
                     }
                 }
 
@@ -698,13 +697,13 @@ namespace IMix_Monitor
                     Accelerometer_Y.Show_Scroller = true;
                     Accelerometer_Z.Show_Scroller = true;
 
-                    ((Control)Accelerometer_X).Update();
-                    ((Control)Accelerometer_Y).Update();
-                    ((Control)Accelerometer_Z).Update();
+                    Accelerometer_X.Update();
+                    Accelerometer_Y.Update();
+                    Accelerometer_Z.Update();
 
-                    ((Control)Accelerometer_X).Refresh();
-                    ((Control)Accelerometer_Y).Refresh();
-                    ((Control)Accelerometer_Z).Refresh();
+                    Accelerometer_X.Refresh();
+                    Accelerometer_Y.Refresh();
+                    Accelerometer_Z.Refresh();
                 }
                 catch (Exception ex)
                 {
