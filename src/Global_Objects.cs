@@ -149,8 +149,8 @@ namespace IMix_Monitor
         public Accelerometer_Debug_Object()
         {
             XVal = 0;
-            XVal = 0;
-            XVal = 0;
+            YVal = 0;
+            ZVal = 0;
 
             Debug_Message_Refernce_Number = 0;
             Device_TimeStamp = 0;
