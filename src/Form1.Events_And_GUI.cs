@@ -308,7 +308,7 @@ namespace IMix_Monitor
         {
             if (Enable == false)
             {
-                this.Reset_Accident_From_GUI();
+                this.Reset_Accelerometer_From_GUI();
                 Debug_Data_Analayzer_Reset();
                 this.Debug_Messages_List.Clear();
             }
@@ -325,7 +325,7 @@ namespace IMix_Monitor
         private void Reset_Data_From_GUI()
         {
             Reset_Communication_Variabels();
-            Reset_Accident_From_GUI();
+            Reset_Accelerometer_From_GUI();
             this.Debug_Messages_List.Clear();
             Init_Debug_Data();
             this.Event_Grid.Rows.Clear();
@@ -335,7 +335,7 @@ namespace IMix_Monitor
             this.Event_Grid.Refresh();
         }
 
-        private void Reset_Accident_From_GUI()
+        private void Reset_Accelerometer_From_GUI()
         {
             Debug_Data_Analayzer_Reset();
             this.Accelerometer_X.Clear();

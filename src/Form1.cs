@@ -71,7 +71,7 @@ namespace IMix_Monitor
         private void Analayze_Direction_Values(ref Axle_Data_Object Axle)
         {
             Int32 Direction_Delta = Math.Abs(Axle.Direction_Higest_Value - Axle.Direction_Lowest_Value);
-            byte Value_To_Send_To_Server = 0;
+            byte Interrupt_Bitmask = 0;
 
             if (Direction_Delta >= 50 && Axle.Direction_Total_Samples > 1)
             {
@@ -85,17 +85,17 @@ namespace IMix_Monitor
 
                     if (Axle.Axle_Type == Axle_Type_Enum.Axle_X)
                     {
-                        Value_To_Send_To_Server |= 0x02;
+                        Interrupt_Bitmask |= 0x02;
                         Accelerometer_X.AddPeak(Axle.Direction_Peak_Position, Direction_Text, true);
                     }
                     else if (Axle.Axle_Type == Axle_Type_Enum.Axle_Y)
                     {
-                        Value_To_Send_To_Server |= 0x08;
+                        Interrupt_Bitmask |= 0x08;
                         Accelerometer_Y.AddPeak(Axle.Direction_Peak_Position, Direction_Text, true);
                     }
                     else
                     {
-                        Value_To_Send_To_Server |= 0x20;
+                        Interrupt_Bitmask |= 0x20;
                         Accelerometer_Z.AddPeak(Axle.Direction_Peak_Position, Direction_Text, true);
                     }
                 }
@@ -107,22 +107,22 @@ namespace IMix_Monitor
 
                     if (Axle.Axle_Type == Axle_Type_Enum.Axle_X)
                     {
-                        Value_To_Send_To_Server |= 0x01;
+                        Interrupt_Bitmask |= 0x01;
                         Accelerometer_X.AddPeak(Axle.Direction_Peak_Position, Direction_Text, false);
                     }
                     else if (Axle.Axle_Type == Axle_Type_Enum.Axle_Y)
                     {
-                        Value_To_Send_To_Server |= 0x04;
+                        Interrupt_Bitmask |= 0x04;
                         Accelerometer_Y.AddPeak(Axle.Direction_Peak_Position, Direction_Text, false);
                     }
                     else
                     {
-                        Value_To_Send_To_Server |= 0x10;
+                        Interrupt_Bitmask |= 0x10;
                         Accelerometer_Z.AddPeak(Axle.Direction_Peak_Position, Direction_Text, false);
                     }
                 }
 
-                Update_Last_Interrupt_Values_On_GUI(Value_To_Send_To_Server.ToString());
+                Update_Last_Interrupt_Values_On_GUI(Interrupt_Bitmask.ToString());
             }
         }
 
@@ -319,7 +319,7 @@ namespace IMix_Monitor
             if (!Is_Play_Data)
             {
                 // Replay The Debug Data From Its Start
-                Reset_Accident_From_GUI();
+                Reset_Accelerometer_From_GUI();
                 Init_Debug_Data();
                 Init_Interupt_Values();
                 Play_Data_Pos = 0;
@@ -1025,9 +1025,9 @@ namespace IMix_Monitor
                         if (Convert.ToByte(Temp_Values_List[0]) == (byte)Communication_Messages_Types_Enum.SENSOR_CONNECTED_EVENT_MESSAGE ||
                             Convert.ToByte(Temp_Values_List[0]) == (byte)Communication_Messages_Types_Enum.SENSOR_DISCONNECTED_EVENT_MESSAGE)
                         {
-                            Sensor_Event_Message Temp_Motion_Message = new Sensor_Event_Message((Communication_Messages_Types_Enum)(Convert.ToByte(Temp_Values_List[0])));
-                            Temp_Motion_Message.Device_MAC = Temp_Values_List[1];
-                            Try_To_Add_New_Event_To_GUI(Temp_Motion_Message);
+                            Sensor_Event_Message Temp_Sensor_Event = new Sensor_Event_Message((Communication_Messages_Types_Enum)(Convert.ToByte(Temp_Values_List[0])));
+                            Temp_Sensor_Event.Device_MAC = Temp_Values_List[1];
+                            Try_To_Add_New_Event_To_GUI(Temp_Sensor_Event);
                             return true;
                         }
                     }
