@@ -7,7 +7,7 @@ using Xunit;
 namespace IMix_Monitor_Tests
 {
     /// <summary>
-    /// The device jobs, each against the hub stand-in on its own port
+    /// The device's commands and events, each against the hub stand-in on its own port
     /// </summary>
     public class Device_Tests
     {

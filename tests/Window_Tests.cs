@@ -9,7 +9,7 @@ using Xunit;
 namespace IMix_Monitor_Tests
 {
     /// <summary>
-    /// Jobs of the window that need no hub: start, settings files, server commands file, erase,
+    /// What the window does with no hub: start, settings files, server commands file, erase,
     /// exit and the charts' layout
     /// </summary>
     public class Window_Tests : IDisposable
