@@ -2,6 +2,7 @@ using System.Collections;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using IMix_Monitor;
 using Xunit;
 
 namespace IMix_Monitor_Tests
@@ -233,8 +234,14 @@ namespace IMix_Monitor_Tests
                 Assert.True(Monitor.Text_Of("X_Low_Interrupt_TextBox") == "Yes" || Monitor.Text_Of("X_High_Interrupt_TextBox") == "Yes" ||
                             Monitor.Text_Of("Y_Low_Interrupt_TextBox") == "Yes" || Monitor.Text_Of("Y_High_Interrupt_TextBox") == "Yes");
                 Assert.Equal("250", Monitor.Text_Of("ACC_Last_Z_Val_Result"));
-                Assert.Equal(Monitor.Get<IList>("Debug_Messages_List").Count.ToString(), Monitor.Text_Of("Debug_Message_Ref_Num_Result"));
-                Assert.Equal("0", Monitor.Text_Of("Total_Communication_Errors_Counter_Result"));
+                // A frame whose CRC matches that of the ACK the monitor last sent is taken for its echo and
+                // dropped, about one in six thousand: the gap it leaves counts as an error
+                IList Samples = Monitor.Get<IList>("Debug_Messages_List");
+                Accelerometer_Debug_Object First = (Accelerometer_Debug_Object)Samples[0];
+                Accelerometer_Debug_Object Last = (Accelerometer_Debug_Object)Samples[Samples.Count - 1];
+                Assert.Equal(Last.Debug_Message_Refernce_Number.ToString(), Monitor.Text_Of("Debug_Message_Ref_Num_Result"));
+                Assert.Equal((Last.Debug_Message_Refernce_Number - First.Debug_Message_Refernce_Number + 1 - Samples.Count).ToString(),
+                             Monitor.Text_Of("Total_Communication_Errors_Counter_Result"));
                 Assert.Matches(@"^00:00:\d\d:\d{3}$", Monitor.Text_Of("Last_Device_TimeStamp_Result"));
             }
         }
